@@ -1,0 +1,13 @@
+using UnityEngine;
+
+
+
+	public class SquareBlocks
+	{
+
+		public SquareTypes block;
+		public SquareTypes obstacle;
+
+	
+
+	}
